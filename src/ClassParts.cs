@@ -11,6 +11,10 @@ namespace edu.raltaria.velranex.demeter.aplib.cd
     {
         public virtual Nonempty_Superclass_Commalist get_superclasses() => this.superclasses;
         public virtual Nonempty_Superclass_Commalist get_interfaces() => this.interfaces;
+        /// <summary>
+        /// The pieces of a syntax list, each behind one space.
+        /// </summary>
+        internal static string syntax(Nonempty_Syntax_List l) => l == null ? "" : " " + l.it + ClassParts.syntax(l.next);
         protected string inheritance() => (this.superclasses == null ? "" : " *extends* " + this.superclasses) + (this.interfaces == null ? "" : " *implements* " + this.interfaces);
         internal virtual void universal_trv0(UniversalVisitor _v_) => this.toAll_ClassDef_trv(_v_);
         internal virtual void toAll_ClassDef_trv_bef(UniversalVisitor v) => v.before(this);
@@ -263,16 +267,7 @@ namespace edu.raltaria.velranex.demeter.aplib.cd
         public virtual Part get_repeated() => this.repeated;
         public override string ToString()
         {
-            string s = "~";
-            for (Nonempty_Syntax_List l = this.leading; l != null; l = l.next)
-                s += " " + l.it;
-            s += (this.first == null ? "" : " " + this.first) + " {";
-            for (Nonempty_Syntax_List l = this.inner; l != null; l = l.next)
-                s += l.it + " ";
-            s += this.repeated + "}";
-            for (Nonempty_Syntax_List l = this.trailing; l != null; l = l.next)
-                s += " " + l.it;
-            return s + this.inheritance();
+            return "~" + ClassParts.syntax(this.leading) + (this.first == null ? "" : " " + this.first) + " {" + (ClassParts.syntax(this.inner) + " " + this.repeated).TrimStart() + "}" + ClassParts.syntax(this.trailing) + this.inheritance();
         }
         internal override void toAll_ClassDef_trv_bef(UniversalVisitor v)
         {

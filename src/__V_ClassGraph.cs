@@ -109,13 +109,12 @@ namespace edu.raltaria.velranex.demeter.aplib.cd
             if (this.rep == null)
                 return;
             string x = host.get_classname().ToString(), nonempty = "Nonempty_" + x;
-            ClassParts parts = ClassDef.parse(x + " =" + text(this.rep.leading) + " <first> " + nonempty + text(this.rep.trailing) + ".").get_classparts();
+            ClassParts parts = ClassDef.parse(x + " =" + ClassParts.syntax(this.rep.leading) + " <first> " + nonempty + ClassParts.syntax(this.rep.trailing) + ".").get_classparts();
             parts.superclasses = this.rep.superclasses;
             parts.interfaces = this.rep.interfaces;
             host.set_classparts(parts);
-            this.added.Add(ClassDef.parse(nonempty + " = <it> " + this.rep.repeated.classspec + text(this.rep.inner) + " <next> " + nonempty + "."));
+            this.added.Add(ClassDef.parse(nonempty + " = <it> " + this.rep.repeated.classspec + ClassParts.syntax(this.rep.inner) + " <next> " + nonempty + "."));
         }
-        private static string text(Nonempty_Syntax_List l) => l == null ? "" : " " + l.it + text(l.next);
         protected internal ClassGraph cg;
         protected internal RepetitionParts rep;
         protected internal List<ClassDef> added;
