@@ -334,7 +334,7 @@ namespace edu.raltaria.velranex.demeter.aplib.cd
             System.Collections.BitArray tmp = new System.Collections.BitArray(64);
             tmp.Set(0, true);
             tmp.And(nodes);
-            if (!(tmp.Equals(new System.Collections.BitArray(64))))
+            if (tmp.HasAnySet())
                 this.classparts.__trav_convertRepetition_ClassGraph_trv(tmp, __v0);
             this.__trav_convertRepetition_ClassGraph_trv_aft(__v0);
         }
@@ -600,7 +600,7 @@ namespace edu.raltaria.velranex.demeter.aplib.cd
             System.Collections.BitArray tmp = new System.Collections.BitArray(64);
             tmp.Set(0, true);
             tmp.And(nodes);
-            if (!(tmp.Equals(new System.Collections.BitArray(64))))
+            if (tmp.HasAnySet())
                 this.classparts.__trav_get_superclass_name_ClassDef_trv(tmp, __v0);
             this.__trav_get_superclass_name_ClassDef_trv_aft(__v0);
         }

@@ -254,16 +254,14 @@ namespace edu.raltaria.velranex.demeter.aplib.cd
 			itNodes = new BitArray(64);
 			itNodes.Set(0, true);
 			itNodes.And(nodes);
-			// BitArray.Equals is reference equality, so this comparison against a new array is
-			// always unequal and the call always runs.
-			if (!itNodes.Equals(new BitArray(64)))
+			if (itNodes.HasAnySet())
 				it.__trav_get_superclass_name_ClassDef_trv(itNodes, __v0);
 			if (next != null)
 			{
 				nextNodes = new BitArray(64);
 				nextNodes.Set(0, true);
 				nextNodes.And(nodes);
-				if (!nextNodes.Equals(new BitArray(64)))
+				if (nextNodes.HasAnySet())
 					next.__trav_get_superclass_name_ClassDef_trv(nextNodes, __v0);
 			}
 			__trav_get_superclass_name_ClassDef_trv_aft(__v0);

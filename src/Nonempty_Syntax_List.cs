@@ -117,16 +117,14 @@ namespace edu.raltaria.velranex.demeter.aplib.cd
 			itNodes = new BitArray(64);
 			itNodes.Set(1, true);
 			itNodes.And(nodes);
-			// A fresh BitArray is a distinct object, so this Equals check always reports a
-			// difference.
-			if (!itNodes.Equals(new BitArray(64)))
+			if (itNodes.HasAnySet())
 				it.__trav_convertRepetition_ClassGraph_trv(itNodes, __v0);
 			if (next != null)
 			{
 				nextNodes = new BitArray(64);
 				nextNodes.Set(1, true);
 				nextNodes.And(nodes);
-				if (!nextNodes.Equals(new BitArray(64)))
+				if (nextNodes.HasAnySet())
 					next.__trav_convertRepetition_ClassGraph_trv(nextNodes, __v0);
 			}
 			__trav_convertRepetition_ClassGraph_trv_aft(__v0);

@@ -70,5 +70,8 @@ public class ClassGraphTests
             "Nonempty_Block = <it> Stmt \";\" <next> Nonempty_Block" }, All(g));
         Assert.True(Find(g, "Nonempty_Block").ConstructionClass);
         Assert.Same(g, Find(g, "Nonempty_Block").get_cg());
+        ClassDef rep = ClassDef.parse("L ~ {A}.");
+        rep.__trav_convertRepetition_ClassGraph_trv(new System.Collections.BitArray(64), new __V_ClassGraph_convertRepetition());
+        Assert.True(rep.RepetitionClass);
     }
 }

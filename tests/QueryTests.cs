@@ -40,6 +40,9 @@ public class QueryTests
         Assert.Equal("S", ClassDef.parse("A = *extends* S, T *implements* I.").get_superclass_name().ToString());
         Assert.Null(ClassDef.parse("A = <b> B *implements* I.").get_superclass_name());
         Assert.Null(ClassDef.parse("A : B | C.").get_superclass_def());
+        __V_ClassDef_get_superclass_name v = new __V_ClassDef_get_superclass_name();
+        Nonempty_Superclass_Commalist.parse("S, T").__trav_get_superclass_name_ClassDef_trv(new System.Collections.BitArray(64), v);
+        Assert.Null(v.get_return_val());
     }
 
     [Fact]
