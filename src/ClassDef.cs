@@ -59,8 +59,8 @@ namespace edu.raltaria.velranex.demeter.aplib.cd
         /// Reads one class definition from the input; the parser starts at the current position of
         /// the reader.
         /// </summary>
-        public static ClassDef parse(System.IO.TextReader in_Renamed) => new Parser(in_Renamed)._ClassDef();
-        public static ClassDef parse(System.IO.Stream in_Renamed) => new Parser(in_Renamed)._ClassDef();
+        public static ClassDef parse(System.IO.TextReader reader) => new Parser(reader)._ClassDef();
+        public static ClassDef parse(System.IO.Stream stream) => new Parser(stream)._ClassDef();
         /// <summary>
         /// Turns a ParseException into an unchecked SystemException and keeps only its text. A
         /// caller that needs the parse position should use the reader or stream overload.
@@ -115,11 +115,11 @@ namespace edu.raltaria.velranex.demeter.aplib.cd
         /// <summary>
         /// Prints the edges of this class's parts that lie on the given traversal to the writer.
         /// </summary>
-        internal virtual void printTraversalEdges(Traversal t, System.IO.TextWriter out_Renamed)
+        internal virtual void printTraversalEdges(Traversal t, System.IO.TextWriter writer)
         {
             __V_ClassDef_printTraversalEdges _v_ = new __V_ClassDef_printTraversalEdges();
             _v_.set_t(t);
-            _v_.set_out(out_Renamed);
+            _v_.set_writer(writer);
             _v_.start();
             this.__trav_printTraversalEdges(_v_);
             _v_.finish();
@@ -128,10 +128,10 @@ namespace edu.raltaria.velranex.demeter.aplib.cd
         /// Walks every part with the replace visitor. The formal parameters pair with the actuals
         /// by the visitor's own rule.
         /// </summary>
-        internal virtual void replaceParams(ClassName_Commalist params_Renamed, ClassSpec_Commalist actuals)
+        internal virtual void replaceParams(ClassName_Commalist parameters, ClassSpec_Commalist actuals)
         {
             __V_ClassDef_replaceParams _v_ = new __V_ClassDef_replaceParams();
-            _v_.set_params(params_Renamed);
+            _v_.set_parameters(parameters);
             _v_.set_actuals(actuals);
             _v_.start();
             this.allParts(_v_);
@@ -283,7 +283,7 @@ namespace edu.raltaria.velranex.demeter.aplib.cd
             // call. The visitor decides whether and when that call runs, so the parts may be
             // skipped or visited in wrapped form. The before and after hooks still run on both
             // sides regardless.
-            v.around(new __Subtraversal(ClassDef.allParts_ClassGraph_trv_aro_ClassDef_Renamed_Field, this, new object[] { v }), this);
+            v.around(new __Subtraversal(ClassDef.allParts_ClassGraph_trv_aro_ClassDef_method, this, new object[] { v }), this);
             this.allParts_ClassGraph_trv_aft(v);
         }
         internal override void __trav_expandParamDefs_ClassGraph_trv_bef(__V_ClassGraph_expandParamDefs __v0) => base.__trav_expandParamDefs_ClassGraph_trv_bef(__v0);
@@ -403,7 +403,7 @@ namespace edu.raltaria.velranex.demeter.aplib.cd
             this.allParts_ClassDef_trv_bef(v);
             // Same around wrapping as in the class-graph walk, but it descends through the
             // ClassDef-level traversal of the parts.
-            v.around(new __Subtraversal(ClassDef.allParts_ClassDef_trv_aro_ClassDef_Renamed_Field, this, new object[] { v }), this);
+            v.around(new __Subtraversal(ClassDef.allParts_ClassDef_trv_aro_ClassDef_method, this, new object[] { v }), this);
             this.allParts_ClassDef_trv_aft(v);
         }
         public virtual void allSyntax(SyntaxVisitor __v0) => this.allSyntax_ClassDef_trv(__v0);
@@ -457,7 +457,7 @@ namespace edu.raltaria.velranex.demeter.aplib.cd
             this.allEdges_ClassDef_trv_bef(v);
             // The edge visitor can also take over the descent into the parts through its around
             // hook.
-            v.around(new __Subtraversal(ClassDef.allEdges_ClassDef_trv_aro_ClassDef_Renamed_Field, this, new object[] { v }), this);
+            v.around(new __Subtraversal(ClassDef.allEdges_ClassDef_trv_aro_ClassDef_method, this, new object[] { v }), this);
             this.allEdges_ClassDef_trv_aft(v);
         }
         public virtual void toAll(UniversalVisitor v) => this.toAll_ClassDef_trv(v);
@@ -610,9 +610,9 @@ namespace edu.raltaria.velranex.demeter.aplib.cd
         protected internal ClassParts classparts;
         protected internal EOFtoken eoftoken;
         internal ClassGraph cg;
-        internal static System.Reflection.MethodInfo allParts_ClassGraph_trv_aro_ClassDef_Renamed_Field;
-        internal static System.Reflection.MethodInfo allParts_ClassDef_trv_aro_ClassDef_Renamed_Field;
-        internal static System.Reflection.MethodInfo allEdges_ClassDef_trv_aro_ClassDef_Renamed_Field;
+        internal static System.Reflection.MethodInfo allParts_ClassGraph_trv_aro_ClassDef_method;
+        internal static System.Reflection.MethodInfo allParts_ClassDef_trv_aro_ClassDef_method;
+        internal static System.Reflection.MethodInfo allEdges_ClassDef_trv_aro_ClassDef_method;
         /// <summary>
         /// Looks up the three "around" bodies by name once, so that the traversals can wrap them in
         /// a __Subtraversal and hand that to the visitor. Renaming those methods or changing their
@@ -623,19 +623,19 @@ namespace edu.raltaria.velranex.demeter.aplib.cd
         {
             try
             {
-                ClassDef.allParts_ClassGraph_trv_aro_ClassDef_Renamed_Field = typeof(ClassDef).GetMethod("allParts_ClassGraph_trv_aro_ClassDef", System.Reflection.BindingFlags.DeclaredOnly | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (System.Reflection.Binder)null, new System.Type[] { typeof(PartVisitor) }, (System.Reflection.ParameterModifier[])null);
+                ClassDef.allParts_ClassGraph_trv_aro_ClassDef_method = typeof(ClassDef).GetMethod("allParts_ClassGraph_trv_aro_ClassDef", System.Reflection.BindingFlags.DeclaredOnly | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (System.Reflection.Binder)null, new System.Type[] { typeof(PartVisitor) }, (System.Reflection.ParameterModifier[])null);
             } catch (System.MethodAccessException e) {
                 throw new System.SystemException(e.ToString());
             }
             try
             {
-                ClassDef.allParts_ClassDef_trv_aro_ClassDef_Renamed_Field = typeof(ClassDef).GetMethod("allParts_ClassDef_trv_aro_ClassDef", System.Reflection.BindingFlags.DeclaredOnly | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (System.Reflection.Binder)null, new System.Type[] { typeof(PartVisitor) }, (System.Reflection.ParameterModifier[])null);
+                ClassDef.allParts_ClassDef_trv_aro_ClassDef_method = typeof(ClassDef).GetMethod("allParts_ClassDef_trv_aro_ClassDef", System.Reflection.BindingFlags.DeclaredOnly | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (System.Reflection.Binder)null, new System.Type[] { typeof(PartVisitor) }, (System.Reflection.ParameterModifier[])null);
             } catch (System.MethodAccessException e) {
                 throw new System.SystemException(e.ToString());
             }
             try
             {
-                ClassDef.allEdges_ClassDef_trv_aro_ClassDef_Renamed_Field = typeof(ClassDef).GetMethod("allEdges_ClassDef_trv_aro_ClassDef", System.Reflection.BindingFlags.DeclaredOnly | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (System.Reflection.Binder)null, new System.Type[] { typeof(EdgeVisitor) }, (System.Reflection.ParameterModifier[])null);
+                ClassDef.allEdges_ClassDef_trv_aro_ClassDef_method = typeof(ClassDef).GetMethod("allEdges_ClassDef_trv_aro_ClassDef", System.Reflection.BindingFlags.DeclaredOnly | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (System.Reflection.Binder)null, new System.Type[] { typeof(EdgeVisitor) }, (System.Reflection.ParameterModifier[])null);
             } catch (System.MethodAccessException e) {
                 throw new System.SystemException(e.ToString());
             }

@@ -8,8 +8,8 @@ namespace edu.raltaria.velranex.demeter.aplib.cd
     /// </summary>
     public class ClassGraph
     {
-        public static ClassGraph parse(TextReader in_Renamed) => new Parser(in_Renamed)._ClassGraph();
-        public static ClassGraph parse(Stream in_Renamed) => new Parser(in_Renamed)._ClassGraph();
+        public static ClassGraph parse(TextReader reader) => new Parser(reader)._ClassGraph();
+        public static ClassGraph parse(Stream stream) => new Parser(stream)._ClassGraph();
         public static ClassGraph parse(string s)
         {
             try

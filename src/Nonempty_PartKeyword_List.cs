@@ -55,14 +55,14 @@ namespace edu.raltaria.velranex.demeter.aplib.cd
 		/// Builds a fresh parser over the reader and reads one whole list. Parse errors come out as
 		/// the parser's ParseException.
 		/// </summary>
-		public static Nonempty_PartKeyword_List parse(TextReader in_Renamed)
+		public static Nonempty_PartKeyword_List parse(TextReader reader)
 		{
-			return (new Parser(in_Renamed))._Nonempty_PartKeyword_List();
+			return (new Parser(reader))._Nonempty_PartKeyword_List();
 		}
 
-		public static Nonempty_PartKeyword_List parse(Stream in_Renamed)
+		public static Nonempty_PartKeyword_List parse(Stream stream)
 		{
-			return (new Parser(in_Renamed))._Nonempty_PartKeyword_List();
+			return (new Parser(stream))._Nonempty_PartKeyword_List();
 		}
 
 		/// <summary>

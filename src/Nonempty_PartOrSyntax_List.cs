@@ -52,14 +52,14 @@ namespace edu.raltaria.velranex.demeter.aplib.cd
 			set_next(next);
 		}
 
-		public static Nonempty_PartOrSyntax_List parse(TextReader in_Renamed)
+		public static Nonempty_PartOrSyntax_List parse(TextReader reader)
 		{
-			return (new Parser(in_Renamed))._Nonempty_PartOrSyntax_List();
+			return (new Parser(reader))._Nonempty_PartOrSyntax_List();
 		}
 
-		public static Nonempty_PartOrSyntax_List parse(Stream in_Renamed)
+		public static Nonempty_PartOrSyntax_List parse(Stream stream)
 		{
-			return (new Parser(in_Renamed))._Nonempty_PartOrSyntax_List();
+			return (new Parser(stream))._Nonempty_PartOrSyntax_List();
 		}
 
 		/// <summary>

@@ -50,14 +50,14 @@ namespace edu.raltaria.velranex.demeter.aplib.cd
 			set_next(next);
 		}
 
-		public static Nonempty_Subclass_Barlist parse(TextReader in_Renamed)
+		public static Nonempty_Subclass_Barlist parse(TextReader reader)
 		{
-			return (new Parser(in_Renamed))._Nonempty_Subclass_Barlist();
+			return (new Parser(reader))._Nonempty_Subclass_Barlist();
 		}
 
-		public static Nonempty_Subclass_Barlist parse(Stream in_Renamed)
+		public static Nonempty_Subclass_Barlist parse(Stream stream)
 		{
-			return (new Parser(in_Renamed))._Nonempty_Subclass_Barlist();
+			return (new Parser(stream))._Nonempty_Subclass_Barlist();
 		}
 
 		/// <summary>

@@ -52,14 +52,14 @@ namespace edu.raltaria.velranex.demeter.aplib.cd
 			set_next(next);
 		}
 
-		public static Nonempty_Superclass_Commalist parse(TextReader in_Renamed)
+		public static Nonempty_Superclass_Commalist parse(TextReader reader)
 		{
-			return (new Parser(in_Renamed))._Nonempty_Superclass_Commalist();
+			return (new Parser(reader))._Nonempty_Superclass_Commalist();
 		}
 
-		public static Nonempty_Superclass_Commalist parse(Stream in_Renamed)
+		public static Nonempty_Superclass_Commalist parse(Stream stream)
 		{
-			return (new Parser(in_Renamed))._Nonempty_Superclass_Commalist();
+			return (new Parser(stream))._Nonempty_Superclass_Commalist();
 		}
 
 		public static Nonempty_Superclass_Commalist parse(string s)

@@ -50,14 +50,14 @@ namespace edu.raltaria.velranex.demeter.aplib.cd
 			set_next(next);
 		}
 
-		public static Nonempty_Syntax_List parse(TextReader in_Renamed)
+		public static Nonempty_Syntax_List parse(TextReader reader)
 		{
-			return (new Parser(in_Renamed))._Nonempty_Syntax_List();
+			return (new Parser(reader))._Nonempty_Syntax_List();
 		}
 
-		public static Nonempty_Syntax_List parse(Stream in_Renamed)
+		public static Nonempty_Syntax_List parse(Stream stream)
 		{
-			return (new Parser(in_Renamed))._Nonempty_Syntax_List();
+			return (new Parser(stream))._Nonempty_Syntax_List();
 		}
 
 		public static Nonempty_Syntax_List parse(string s)

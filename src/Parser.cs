@@ -23,8 +23,8 @@ namespace edu.raltaria.velranex.demeter.aplib.cd
     /// </summary>
     public class Parser
     {
-        public Parser(TextReader in_Renamed) { this.text = in_Renamed.ReadToEnd(); this.advance(); }
-        public Parser(Stream in_Renamed) : this(new StreamReader(in_Renamed)) { }
+        public Parser(TextReader reader) { this.text = reader.ReadToEnd(); this.advance(); }
+        public Parser(Stream stream) : this(new StreamReader(stream)) { }
         public virtual ClassGraph _ClassGraph()
         {
             ClassGraph cg = new ClassGraph();

@@ -157,7 +157,7 @@ namespace edu.raltaria.velranex.demeter.aplib.cd
     public class __V_ClassDef_printTraversalEdges
     {
         public virtual void set_t(Traversal t) { this.t = t; }
-        public virtual void set_out(TextWriter out_Renamed) { this.out_Renamed = out_Renamed; }
+        public virtual void set_writer(TextWriter writer) { this.writer = writer; }
         public virtual void start() { }
         public virtual void finish() { }
         public virtual void before(ClassDef host) { this.source = host.get_classname().ToString(); }
@@ -172,10 +172,10 @@ namespace edu.raltaria.velranex.demeter.aplib.cd
         protected virtual void print(string edge)
         {
             if (this.t.contains(edge))
-                this.out_Renamed.WriteLine(edge);
+                this.writer.WriteLine(edge);
         }
         protected internal Traversal t;
-        protected internal TextWriter out_Renamed;
+        protected internal TextWriter writer;
         protected internal string source;
     }
     /// <summary>
@@ -184,12 +184,12 @@ namespace edu.raltaria.velranex.demeter.aplib.cd
     /// </summary>
     public class __V_ClassDef_replaceParams : PartVisitor
     {
-        public virtual void set_params(ClassName_Commalist params_Renamed) { this.params_Renamed = params_Renamed; }
+        public virtual void set_parameters(ClassName_Commalist parameters) { this.parameters = parameters; }
         public virtual void set_actuals(ClassSpec_Commalist actuals) { this.actuals = actuals; }
         public override void before(Part host) => host.set_classspec(this.replace(host.classspec));
         protected virtual ClassSpec replace(ClassSpec s)
         {
-            int i = this.params_Renamed.list.FindIndex(n => n.ToString() == s.classname.ToString());
+            int i = this.parameters.list.FindIndex(n => n.ToString() == s.classname.ToString());
             if (i >= 0 && s.actual_parameters == null)
                 return Superclass.parse(this.actuals.list[i].ToString()).classspec;
             if (s.actual_parameters != null)
@@ -197,7 +197,7 @@ namespace edu.raltaria.velranex.demeter.aplib.cd
                     s.actual_parameters.list[j] = this.replace(s.actual_parameters.list[j]);
             return s;
         }
-        protected internal ClassName_Commalist params_Renamed;
+        protected internal ClassName_Commalist parameters;
         protected internal ClassSpec_Commalist actuals;
     }
 }
