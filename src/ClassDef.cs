@@ -69,7 +69,7 @@ namespace edu.raltaria.velranex.demeter.aplib.cd
         {
             try
             {
-                return ClassDef.parse((System.IO.TextReader)new System.IO.StringReader(s));
+                return ClassDef.parse(new System.IO.StringReader(s));
             }
             catch (ParseException pe)
             {
@@ -623,19 +623,19 @@ namespace edu.raltaria.velranex.demeter.aplib.cd
         {
             try
             {
-                ClassDef.allParts_ClassGraph_trv_aro_ClassDef_method = typeof(ClassDef).GetMethod("allParts_ClassGraph_trv_aro_ClassDef", System.Reflection.BindingFlags.DeclaredOnly | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (System.Reflection.Binder)null, new System.Type[] { typeof(PartVisitor) }, (System.Reflection.ParameterModifier[])null);
+                ClassDef.allParts_ClassGraph_trv_aro_ClassDef_method = typeof(ClassDef).GetMethod("allParts_ClassGraph_trv_aro_ClassDef", System.Reflection.BindingFlags.DeclaredOnly | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(PartVisitor) }, null);
             } catch (System.MethodAccessException e) {
                 throw new System.SystemException(e.ToString());
             }
             try
             {
-                ClassDef.allParts_ClassDef_trv_aro_ClassDef_method = typeof(ClassDef).GetMethod("allParts_ClassDef_trv_aro_ClassDef", System.Reflection.BindingFlags.DeclaredOnly | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (System.Reflection.Binder)null, new System.Type[] { typeof(PartVisitor) }, (System.Reflection.ParameterModifier[])null);
+                ClassDef.allParts_ClassDef_trv_aro_ClassDef_method = typeof(ClassDef).GetMethod("allParts_ClassDef_trv_aro_ClassDef", System.Reflection.BindingFlags.DeclaredOnly | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(PartVisitor) }, null);
             } catch (System.MethodAccessException e) {
                 throw new System.SystemException(e.ToString());
             }
             try
             {
-                ClassDef.allEdges_ClassDef_trv_aro_ClassDef_method = typeof(ClassDef).GetMethod("allEdges_ClassDef_trv_aro_ClassDef", System.Reflection.BindingFlags.DeclaredOnly | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (System.Reflection.Binder)null, new System.Type[] { typeof(EdgeVisitor) }, (System.Reflection.ParameterModifier[])null);
+                ClassDef.allEdges_ClassDef_trv_aro_ClassDef_method = typeof(ClassDef).GetMethod("allEdges_ClassDef_trv_aro_ClassDef", System.Reflection.BindingFlags.DeclaredOnly | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(EdgeVisitor) }, null);
             } catch (System.MethodAccessException e) {
                 throw new System.SystemException(e.ToString());
             }

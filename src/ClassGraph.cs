@@ -14,7 +14,7 @@ namespace edu.raltaria.velranex.demeter.aplib.cd
         {
             try
             {
-                return ClassGraph.parse((TextReader)new StringReader(s));
+                return ClassGraph.parse(new StringReader(s));
             }
             catch (ParseException pe)
             {
