@@ -1,6 +1,4 @@
 using System.Collections;
-using edu.raltaria.velranex.demeter.aplib;
-using edu.raltaria.velranex.demeter.aplib.cd;
 
 namespace edu.raltaria.velranex.demeter.aplib.cd
 {

@@ -1,10 +1,3 @@
-using edu.raltaria.velranex.demeter.aplib.cd;
-using edu.raltaria.velranex.demeter.aplib.cd;
-using edu.raltaria.velranex.demeter.aplib.cd;
-using edu.raltaria.velranex.demeter.aplib.cd;
-using edu.raltaria.velranex.demeter.aplib.cd;
-
-
 namespace edu.raltaria.velranex.demeter.aplib.cd
 {
 	/// <summary>

@@ -1,13 +1,5 @@
 using System;
 using System.IO;
-using edu.raltaria.velranex.demeter.aplib.cd;
-using edu.raltaria.velranex.demeter.aplib.cd;
-using edu.raltaria.velranex.demeter.aplib.cd;
-using edu.raltaria.velranex.demeter.aplib.cd;
-using edu.raltaria.velranex.demeter.aplib.cd;
-using edu.raltaria.velranex.demeter.aplib.cd;
-using edu.raltaria.velranex.demeter.aplib.cd;
-using edu.raltaria.velranex.demeter.aplib.cd;
 using System.Collections;
 
 
