@@ -331,11 +331,11 @@ namespace edu.raltaria.velranex.demeter.aplib.cd
             // Only bit 0 of the node set matters at this level: the incoming set is masked down to
             // that bit, and the parts are walked only when it is set. An empty incoming set, or
             // one without bit 0, skips the parts but still runs the before and after hooks.
-            System.Collections.BitArray tmp = new System.Collections.BitArray(64);
-            tmp.Set(0, true);
-            tmp.And(nodes);
-            if (tmp.HasAnySet())
-                this.classparts.__trav_convertRepetition_ClassGraph_trv(tmp, __v0);
+            System.Collections.BitArray classpartsNodes = new System.Collections.BitArray(64);
+            classpartsNodes.Set(0, true);
+            classpartsNodes.And(nodes);
+            if (classpartsNodes.HasAnySet())
+                this.classparts.__trav_convertRepetition_ClassGraph_trv(classpartsNodes, __v0);
             this.__trav_convertRepetition_ClassGraph_trv_aft(__v0);
         }
         internal override void __trav_setInheritanceLinks_ClassGraph_trv_bef(__V_ClassGraph_setInheritanceLinks __v0)
@@ -597,11 +597,11 @@ namespace edu.raltaria.velranex.demeter.aplib.cd
             // Same masking as in the repetition walk: the parts are visited only when bit 0 of the
             // incoming set is set, and the narrowed set is what gets passed down. The before and
             // after hooks run either way.
-            System.Collections.BitArray tmp = new System.Collections.BitArray(64);
-            tmp.Set(0, true);
-            tmp.And(nodes);
-            if (tmp.HasAnySet())
-                this.classparts.__trav_get_superclass_name_ClassDef_trv(tmp, __v0);
+            System.Collections.BitArray classpartsNodes = new System.Collections.BitArray(64);
+            classpartsNodes.Set(0, true);
+            classpartsNodes.And(nodes);
+            if (classpartsNodes.HasAnySet())
+                this.classparts.__trav_get_superclass_name_ClassDef_trv(classpartsNodes, __v0);
             this.__trav_get_superclass_name_ClassDef_trv_aft(__v0);
         }
         protected internal ClassKeyword_List keywords;
